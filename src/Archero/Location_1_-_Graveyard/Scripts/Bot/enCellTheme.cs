@@ -1,0 +1,7 @@
+using Newtonsoft.Json;
+using UnityEngine;
+
+public enum enCellTheme
+{
+    NewYork
+}

@@ -1,0 +1,5 @@
+public enum PlayerDeathReason 
+{
+	Obstacle,
+	QuitToMainMenu
+}

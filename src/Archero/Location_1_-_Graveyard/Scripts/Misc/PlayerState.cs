@@ -1,0 +1,7 @@
+public enum PlayerState 
+{
+	Dead,
+	Running,
+	DeathRocket,
+	SuperBoost,
+}

@@ -1,0 +1,8 @@
+public enum enCellType
+{
+    StartTile,
+    Run,
+    CrossRoad,
+    AreaTransition,
+    CoinBurst
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class GameTextValues : MonoBehaviour
+{
+    private void Start()
+    {
+    }
+
+    private void Update()
+    {
+    }
+
+}

@@ -1,0 +1,7 @@
+public enum AVScaleType
+{
+	Width,
+	Height,
+	Both,
+	NoScale
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+
+public enum RewardType    
+{
+    Resurrection,
+    Coins,
+    Gems
+}

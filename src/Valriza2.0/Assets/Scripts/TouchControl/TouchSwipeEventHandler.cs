@@ -1,0 +1,3 @@
+using UnityEngine;
+
+public delegate void TouchSwipeEventHandler(object sender, Swipe.SwipeDirection s);

@@ -1,0 +1,14 @@
+public delegate void AVMsgBoxHandler(AVMsgBoxResponse response);
+
+public enum AVMsgBoxResponse
+{
+	YES,
+	NO,
+	OK
+}
+
+public enum AVMsgBoxType
+{
+	YES_NO,
+	OK
+}
