@@ -1,0 +1,10 @@
+public class Swipe
+{
+    public enum SwipeDirection
+    {
+        Up,
+        Down,
+        Left,
+        Right
+    }
+}

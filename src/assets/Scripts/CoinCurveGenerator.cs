@@ -1,0 +1,6 @@
+public class CoinCurveGenerator {
+    public enum JumpType {
+        Jump,
+        DoubleJump
+    }
+}
