@@ -23,7 +23,7 @@ public class BMXEnvironmentAssetData
         {
             if (_ObjectData == null)
             {
-                Debug.LogError("BatmanEnvironmentAssetData.ObjectData_get(): Returning a GameObject that hasn't yet been loaded! [" + Path + "]");
+                Debug.LogError("BMXEnvironmentAssetData.ObjectData_get(): Returning a GameObject that hasn't yet been loaded! [" + Path + "]");
             }
 
             return _ObjectData;
@@ -36,7 +36,7 @@ public class BMXEnvironmentAssetData
 
         if (_ObjectData == null)
         {
-            Debug.LogError("BatmanEnvironmentAssetData.Load: Issue loading GameObject from path: " + Path);
+            Debug.LogError("BMXEnvironmentAssetData.Load: Issue loading GameObject from path: " + Path);
         }
     }
 
